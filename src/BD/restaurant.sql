@@ -1,0 +1,70 @@
+-- Esquema de la base de dades restaurant: una taula per classe mapejada.
+CREATE TABLE IF NOT EXISTS GrupProducte (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Nom VARCHAR(100),
+  Disponible TINYINT(1) NOT NULL DEFAULT 1,
+  Enviar_a VARCHAR(20)
+);
+CREATE TABLE IF NOT EXISTS Producte (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Nom VARCHAR(255),
+  Preu DECIMAL(10,2) NOT NULL DEFAULT 0,
+  Disponible TINYINT(1) NOT NULL DEFAULT 1,
+  Grup INT,
+  FOREIGN KEY (Grup) REFERENCES GrupProducte(Id)
+);
+CREATE TABLE IF NOT EXISTS NotesAdicionals (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Descripcio VARCHAR(255),
+  Grup INT,
+  FOREIGN KEY (Grup) REFERENCES GrupProducte(Id)
+);
+CREATE TABLE IF NOT EXISTS Cambrer (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Nom VARCHAR(100),
+  Cognoms VARCHAR(100),
+  Password VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS Taula (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Nom VARCHAR(100),
+  Activa TINYINT(1) NOT NULL DEFAULT 1
+);
+CREATE TABLE IF NOT EXISTS Comanda (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Data DATETIME,
+  Estat VARCHAR(20),
+  Preu DECIMAL(10,2) NOT NULL DEFAULT 0,
+  PreuModificat DECIMAL(10,2) NOT NULL DEFAULT 0,
+  Taula INT,
+  FOREIGN KEY (Taula) REFERENCES Taula(Id)
+);
+CREATE TABLE IF NOT EXISTS LineaComanda (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Comanda INT,
+  Producte INT,
+  Quantitat INT NOT NULL DEFAULT 0,
+  QuantsFinalitzats INT NOT NULL DEFAULT 0,
+  Nota VARCHAR(255),
+  Preferencia VARCHAR(255),
+  Estat VARCHAR(20),
+  FOREIGN KEY (Comanda) REFERENCES Comanda(Id),
+  FOREIGN KEY (Producte) REFERENCES Producte(Id)
+);
+CREATE TABLE IF NOT EXISTS TipusPagament (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Descripcio VARCHAR(100)
+);
+CREATE TABLE IF NOT EXISTS Pagament (
+  Id INT AUTO_INCREMENT PRIMARY KEY,
+  Comanda INT,
+  TipusPagament INT,
+  Data DATETIME,
+  Import DECIMAL(10,2) NOT NULL DEFAULT 0,
+  FOREIGN KEY (Comanda) REFERENCES Comanda(Id),
+  FOREIGN KEY (TipusPagament) REFERENCES TipusPagament(Id)
+);
+INSERT INTO GrupProducte (Nom, Disponible, Enviar_a)
+  SELECT 'Postres', 1, 'Postres' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM GrupProducte WHERE Nom = 'Postres');
+INSERT INTO Cambrer (Nom, Cognoms, Password)
+  SELECT 'Cambrer', 'Principal', '1234' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Cambrer);
