@@ -392,9 +392,8 @@ namespace PFC
 
         private void comboFiltre1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Only the first character of the entry is parsed, so each entry must start with a
-            // single-digit payment type id.
-            tipus = Convert.ToInt16(comboFiltre1.Text.Substring(0, 1));
+            // The payment type id is the part of the entry before the dash.
+            tipus = Convert.ToInt16(comboFiltre1.Text.Split('-')[0]);
             carregaCobros(aplicacio.obtenirPagaments(tipus, DataInici, DataFinal));
         }
 

@@ -14,6 +14,8 @@ namespace PFC
     public partial class administracio : Form
     {
         private System.ComponentModel.IContainer components = null;
+        private AplicacioAdministracio aplicacio;
+        private ConfigConnexio connexio;
         private int tipus = -1;
         private string DataInici = "";
         private string DataFinal = "";
@@ -242,9 +244,9 @@ namespace PFC
             textBox2Familia.Text = (string)row.Cells["column2"].Value;
             label1.Visible = true;
             label3.Text = "Modificació de Familia producte";
-            // An existing image is found by the name as it appears in the grid, plus ".jpg".
-            if (File.Exists(aplicacio.rutaImatges + textBox2Familia.Text + ".jpg"))
-                textBox3Familia.Text = aplicacio.rutaImatges + textBox2Familia.Text + ".jpg";
+            // An existing image is found by the upper-cased name, plus ".jpg", as saving writes it.
+            if (File.Exists(aplicacio.rutaImatges + textBox2Familia.Text.ToUpper() + ".jpg"))
+                textBox3Familia.Text = aplicacio.rutaImatges + textBox2Familia.Text.ToUpper() + ".jpg";
             comboBox3.Text = (string)row.Cells["column3"].Value;
         }
         private void dataGridView1_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -309,8 +311,8 @@ namespace PFC
                     if (textBox3Familia.Text == "")
                     {
 
-                        if (File.Exists(aplicacio.rutaImatges+textBox2Familia.Text + ".jpg"))
-                            File.Delete(aplicacio.rutaImatges + textBox2Familia.Text + ".jpg");
+                        if (File.Exists(aplicacio.rutaImatges+textBox2Familia.Text.ToUpper() + ".jpg"))
+                            File.Delete(aplicacio.rutaImatges + textBox2Familia.Text.ToUpper() + ".jpg");
                     }
                 }
                 else
@@ -429,8 +431,8 @@ namespace PFC
                 comboBox1.Items.Add(p.Nom);
             }
             comboBox1.Text = (string)row.Cells["Column24"].Value;
-            if (File.Exists(aplicacio.rutaImatges + textBox2Producte.Text + ".jpg"))
-                textBox4Producte.Text = aplicacio.rutaImatges + textBox2Producte.Text + ".jpg";
+            if (File.Exists(aplicacio.rutaImatges + textBox2Producte.Text.ToUpper() + ".jpg"))
+                textBox4Producte.Text = aplicacio.rutaImatges + textBox2Producte.Text.ToUpper() + ".jpg";
         }
         private void dataGridView2_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
@@ -498,8 +500,8 @@ namespace PFC
                     if (textBox4Producte.Text == "")
                     {
 
-                        if (File.Exists(aplicacio.rutaImatges + textBox2Producte.Text + ".jpg"))
-                            File.Delete(aplicacio.rutaImatges + textBox2Producte.Text + ".jpg");
+                        if (File.Exists(aplicacio.rutaImatges + textBox2Producte.Text.ToUpper() + ".jpg"))
+                            File.Delete(aplicacio.rutaImatges + textBox2Producte.Text.ToUpper() + ".jpg");
                     }
                 }
                 else

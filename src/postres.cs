@@ -61,9 +61,9 @@ namespace PFC
             int cont = 0;
             foreach (Producte p in l)
             {
-                // Each image file is named after the product with a .jpg extension. A missing file
+                // Each image file is named after the upper-cased product name with a .jpg extension. A missing file
                 // falls back to imatgeNoDisponible.
-                imatge = aplicacio.rutaImatges + p.Nom +".jpg";
+                imatge = aplicacio.rutaImatges + p.Nom.ToUpper() +".jpg";
 
                 if (p.Disponible)
                 {

@@ -16,7 +16,7 @@ namespace PFC.Aplicacio_
         /// <summary>
         /// Carpeta Imatges al costat del programa, acabada amb el separador.
         /// </summary>
-        public string rutaImatges = AppDomain.CurrentDomain.BaseDirectory + "Imatges" + Path.DirectorySeparatorChar;
+        public string rutaImatges = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Imatges") + Path.DirectorySeparatorChar;
         public string imatgeNoDisponible;
 
         public string estat1 = "Inicial";
