@@ -9,7 +9,7 @@ namespace PFC.Controller
 		private static ControlLineaComanda _instance;
 
 		/// <summary>
-    	/// Carrega tots els línies de comanda.
+    	/// Carrega totes les línies de comanda.
     	/// </summary>
         public System.Collections.IList loadLineasComanda()
         {
@@ -22,7 +22,7 @@ namespace PFC.Controller
             }
             catch (HibernateException he)
             {
-                throw new Exception("ControlLineaComanda.cs:No s'han pogut carregar els línies de comanda: " + he.Message);
+                throw new Exception("ControlLineaComanda.cs:No s'han pogut carregar les línies de comanda: " + he.Message);
             }
 
             return lc;
