@@ -107,6 +107,23 @@ namespace PFC.Controller
             return lOfertas;
         }
         
+		/// <summary>
+    	/// Carrega les comandes obertes: les que no estan ni "Cobrada" ni "No cobrada".
+    	/// </summary>        
+        public System.Collections.IList loadComandesObertes()
+        {
+            try
+            {
+            	ReconnectSession();
+            	return session.CreateQuery("from PFC.Comanda as c where c.Estat<>:cobrada and c.Estat<>:noCobrada")
+            		.SetString("cobrada","Cobrada").SetString("noCobrada","No cobrada").List();
+            }
+            catch (HibernateException he)
+            {
+                throw new Exception("ControlComanda.cs:No s'han pogut carregar les comandes obertes " + he.Message);
+            }
+        }
+        
         /// <summary>
     	/// Guarda o actualitza una comanda.
     	/// </summary> 

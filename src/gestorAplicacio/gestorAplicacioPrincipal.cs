@@ -25,14 +25,7 @@ namespace PFC.gestorAplicacio
         /// <summary>
         /// Les comandes que no estan tancades, és a dir, ni "Cobrada" ni "No cobrada".
         /// </summary>
-        public IList getComandes()
-        {
-            IList obertes = new ArrayList();
-            foreach (Comanda c in ControlComanda.getInstance().loadComandes())
-                if (c.Estat != "Cobrada" && c.Estat != "No cobrada")
-                    obertes.Add(c);
-            return obertes;
-        }
+        public IList getComandes() { return ControlComanda.getInstance().loadComandesObertes(); }
 
         public IList getLineasComanda(Comanda c) { return ControlLineaComanda.getInstance().loadLineasComanda(c); }
         public IList getLineasComanda() { return ControlLineaComanda.getInstance().loadLineasComanda(); }
