@@ -87,6 +87,7 @@ namespace PFC
             // dataGridLinies
             // 
             this.dataGridLinies.AllowUserToAddRows = false;
+            this.dataGridLinies.AllowUserToDeleteRows = false;
             this.dataGridLinies.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridLinies.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridLinies.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -290,6 +291,7 @@ namespace PFC
             // dataGridLloc
             // 
             this.dataGridLloc.AllowUserToAddRows = false;
+            this.dataGridLloc.AllowUserToDeleteRows = false;
             this.dataGridLloc.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridLloc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridLloc.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

@@ -127,6 +127,7 @@ namespace PFC
             aplicacio.guardarLineaComanda(l);
             guardaEstatComanda(comanda);
             carregaLinies();
+            carregaLloc();
         }
 
         private void guardaEstatComanda(Comanda c)
@@ -158,6 +159,7 @@ namespace PFC
             }
             guardaEstatComanda(comanda);
             carregaLinies();
+            carregaLloc();
         }
 
         private void buttonPostres_Click(object sender, EventArgs e)

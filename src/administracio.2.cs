@@ -49,13 +49,17 @@ namespace PFC
 
         /// <summary>
         /// Pressing Enter on the notes grid opens the current row for editing, just like a
-        /// double-click.
+        /// double-click. Delete asks before deleting the current row, as the grid's own deletion.
         /// </summary>
         private void dataGridView5_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode.ToString().Equals("Return"))
             {
                 preparaFitxaModificacioNotes();
+            }
+            else if (e.KeyCode.ToString().Equals("Delete") && dataGridView5.CurrentRow != null)
+            {
+                dataGridView5_UserDeletingRow(sender, new DataGridViewRowCancelEventArgs(dataGridView5.CurrentRow));
             }
         }
 
@@ -213,6 +217,14 @@ namespace PFC
             dataGridView11_RowHeaderMouseDoubleClick_1(sender, e);
         }
 
+        private void dataGridView11_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.ToString().Equals("Delete") && dataGridView11.CurrentRow != null)
+            {
+                dataGridView11_UserDeletingRow(sender, new DataGridViewRowCancelEventArgs(dataGridView11.CurrentRow));
+            }
+        }
+
         private void toolStripButton2FormesPagament_Click_1(object sender, System.EventArgs e)
         {
             preparaFitxaModificacioFormes();
@@ -307,8 +319,8 @@ namespace PFC
                 cb.ShowDialog();
 
                 // A null result means the dialog closed without a decision, so the list is left as
-                // it is. Any other value reloads the pending list, but only "OK" records a
-                // payment.
+                // it is. Any other value reloads the pending list once the click is over, because
+                // the grid still reads the clicked cell; only "OK" records a payment.
                 if (cb.cobrat != null)
                 {
                     if (cb.cobrat == "OK")
@@ -324,7 +336,7 @@ namespace PFC
 
                         a.guardarComanda(c);
                     }
-                    carregaCobrosPendents();
+                    BeginInvoke(new MethodInvoker(carregaCobrosPendents));
                 }
 
             }
@@ -442,6 +454,22 @@ namespace PFC
             tabControlSistema.Visible = true;
             tabControlSistema.BringToFront();
             tabControlSistema.SelectedIndex = 5;
+        }
+
+        /// <summary>
+        /// Once the selected page is on screen, its grid is put back above the edit fields, unless
+        /// the page is in edit mode and the grid is hidden.
+        /// </summary>
+        private void tabControlSistema_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            foreach (Control c in tabControlSistema.SelectedTab.Controls)
+            {
+                if (c is DataGridView && c.Visible)
+                {
+                    c.SendToBack();
+                    c.BringToFront();
+                }
+            }
         }
 
         /// <summary>

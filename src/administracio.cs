@@ -267,6 +267,10 @@ namespace PFC
             {
                 preparaFitxaModificacio();
             }
+            else if (e.KeyCode.ToString().Equals("Delete") && dataGridView1.CurrentRow != null)
+            {
+                dataGridView1_UserDeletingRow(sender, new DataGridViewRowCancelEventArgs(dataGridView1.CurrentRow));
+            }
         }
 
         private void toolStripButton2Familia_Click(object sender, EventArgs e)
@@ -450,6 +454,10 @@ namespace PFC
             {
                 preparaFitxaModificacioProducte();
             }
+            else if (e.KeyCode.ToString().Equals("Delete") && dataGridView2.CurrentRow != null)
+            {
+                dataGridView2_UserDeletingRow(sender, new DataGridViewRowCancelEventArgs(dataGridView2.CurrentRow));
+            }
         }
 
         private void toolStripButton2Producte_Click(object sender, EventArgs e)
@@ -620,6 +628,10 @@ namespace PFC
             {
                 preparaFitxaModificacioPersonal();
             }
+            else if (e.KeyCode.ToString().Equals("Delete") && dataGridView3.CurrentRow != null)
+            {
+                dataGridView3_UserDeletingRow_1(sender, new DataGridViewRowCancelEventArgs(dataGridView3.CurrentRow));
+            }
         }
 
         private void toolStripButton2Personal_Click(object sender, EventArgs e)
@@ -761,6 +773,10 @@ namespace PFC
             if (e.KeyCode.ToString().Equals("Return"))
             {
                 preparaFitxaModificacioTaula();
+            }
+            else if (e.KeyCode.ToString().Equals("Delete") && dataGridView4.CurrentRow != null)
+            {
+                dataGridView4_UserDeletingRow(sender, new DataGridViewRowCancelEventArgs(dataGridView4.CurrentRow));
             }
         }
 

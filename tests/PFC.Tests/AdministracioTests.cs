@@ -122,7 +122,7 @@ namespace PFC.Tests
         }
 
         [Fact]
-        public void UnaTaulaEsCreaIEsModifica()
+        public void UnaTaulaEsCreaEsModificaIEsborraAmbLaTeclaSupr()
         {
             adm = obreAdministracio();
             clicaItem(adm, "taulesToolStripMenuItem");
@@ -137,6 +137,12 @@ namespace PFC.Tests
             escriu(adm, "textBox2Taula", "Terrassa" + sufix);
             clica(adm, "button12");
             Assert.Equal("Terrassa" + sufix, ap.obtenirTaula(t.Id).Nom);
+
+            selecciona(adm, "dataGridView4", t.Id);
+            respon<Form>(m => m.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick(), m => m.Text == "Confirmació");
+            llanca(control<DataGridView>(adm, "dataGridView4"), "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Null(fila(adm, "dataGridView4", t.Id));
+            Assert.DoesNotContain(ap.obtenirTaules().Cast<Taula>(), x => x.Id == t.Id);
         }
 
         [Fact]
@@ -178,7 +184,7 @@ namespace PFC.Tests
         }
 
         [Fact]
-        public void UnCobramentPendentEsCobraAmbLImportModificat()
+        public void ElDarrerCobramentPendentEsCobraAmbLImportModificat()
         {
             TipusPagament tp = new TipusPagament { Descripcio = "Efectiu" + sufix };
             ap.guardarTipusPagament(tp);
@@ -196,12 +202,16 @@ namespace PFC.Tests
             clicaItem(adm, "cobrosPendentsToolStripMenuItem");
             DataGridView g = control<DataGridView>(adm, "dataGridCobrosPendents");
             int fila = Finestres.fila(adm, "dataGridCobrosPendents", c.Id).Index;
+            Assert.Equal(g.Rows.Count - 1, fila);
+            g.FirstDisplayedScrollingRowIndex = fila;
+            System.Drawing.Rectangle cella = g.GetCellDisplayRectangle(1, fila, false);
             respon<Cobrar>(cb =>
             {
                 tria(cb, "comboBox1", control<ComboBox>(cb, "comboBox1").Items.Cast<TipusPagament>().Single(x => x.Id == tp.Id));
                 clica(cb, "button1");
             });
-            llanca(g, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(1, fila, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            llanca(g, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, cella.X + 2, cella.Y + 2, 0));
+            Application.DoEvents();
 
             Assert.Equal("Cobrada", principal.obtenirComanda(c.Id).Estat);
             Pagament p = ap.obtenirPagaments(tp.Id, "", "").Cast<Pagament>().Single();

@@ -15,12 +15,12 @@ namespace PFC.Tests
         /// <summary>
         /// Quan s'obri el proper diàleg de tipus T, hi fa l'acció.
         /// </summary>
-        public static void respon<T>(Action<T> accio) where T : Form
+        public static void respon<T>(Action<T> accio, Func<T, bool> quin = null) where T : Form
         {
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (quin == null || quin(x)));
                 if (f == null) return;
                 t.Stop();
                 t.Dispose();

@@ -107,12 +107,14 @@ namespace PFC.Tests
         }
 
         [Fact]
-        public void TreureLUltimaUnitatEliminaLaLinia()
+        public void NomesTreureTreuUnitatsILUltimaEliminaLaLinia()
         {
             triaTaula();
             afegeix(producte, "", "");
             afegeix(producte, "", "");
             Comanda c = ap.obtenirComandaActual(taula);
+            llanca(control<DataGridView>(f, "dataGridLinies"), "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(2, Assert.Single(linies()).Quantitat);
             clica(f, "buttonTreure");
             Assert.Equal(1, Assert.Single(linies()).Quantitat);
             clica(f, "buttonTreure");
@@ -170,6 +172,7 @@ namespace PFC.Tests
         [Fact]
         public void ElLlocMarcaUnitatsFetesIDesfetesIMouElsEstats()
         {
+            tria(f, "comboBoxLloc", "Barra");
             triaTaula();
             afegeix(producte, "", "");
             afegeix(producte, "", "");
@@ -177,7 +180,6 @@ namespace PFC.Tests
             LineaComanda l = linies().Single(x => x.Producte.Id == producte.Id);
             Comanda c = l.Comanda;
 
-            tria(f, "comboBoxLloc", "Barra");
             DataGridView g = control<DataGridView>(f, "dataGridLloc");
             Func<DataGridViewRow> fila = () => g.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ((LineaComanda)r.Tag).Comanda.Id == c.Id);
             Assert.Equal(cafe.Id, ((LineaComanda)fila().Tag).Producte.Id);
