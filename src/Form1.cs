@@ -168,6 +168,7 @@ namespace PFC
             p.ShowDialog();
             if (p.import != 0)
                 afegeix(aplicacio.obtenirProducte(p.nomPostre));
+            p.Dispose();
         }
 
         /// <summary>

@@ -138,8 +138,8 @@ namespace PFC
         {
             dataGridView5.Visible = true;
             textBox1Notes.Visible = true;
-            toolStripButton2Notes.Enabled = true;
-            toolStripButton3Notes.Enabled = true;
+            toolStripButton2Notes.Enabled = dataGridView5.Rows.Count > 0;
+            toolStripButton3Notes.Enabled = dataGridView5.Rows.Count > 0;
         }
 
         private void comboBox2_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -281,8 +281,8 @@ namespace PFC
         {
             dataGridView11.Visible = true;
             textBox1Formes.Visible = true;
-            toolStripButton2FormesPagament.Enabled = true;
-            toolStripButton3FormesPagament.Enabled = true;
+            toolStripButton2FormesPagament.Enabled = dataGridView11.Rows.Count > 0;
+            toolStripButton3FormesPagament.Enabled = dataGridView11.Rows.Count > 0;
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace PFC
                 decimal quantitatOriginal = Convert.ToDecimal(dataGridCobrosPendents[2, e.RowIndex].Value);
                 decimal quantitatTractada = Convert.ToDecimal(dataGridCobrosPendents[3, e.RowIndex].Value);
                 AplicacioPrincipal a = new AplicacioPrincipal();
-                Comanda c = a.obtenirComanda(Convert.ToInt16(dataGridCobrosPendents[0, e.RowIndex].Value));
+                Comanda c = a.obtenirComanda(Convert.ToInt32(dataGridCobrosPendents[0, e.RowIndex].Value));
 
                 Pagament p = new Pagament();
 

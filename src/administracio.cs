@@ -328,12 +328,11 @@ namespace PFC
                 // "BEGUDES.jpg" in rutaImatges.
                 string desti=aplicacio.rutaImatges +textBox2Familia.Text.ToUpper()+ ".jpg";
                 aplicacio.guardaImatge(textBox3Familia.Text,desti);
-                // The picked source file is deleted after the copy only when the name differs from
-                // the stored one and the source path is not the destination, compared ignoring
-                // case. This stops the new image from being removed when it was picked from the
-                // target location.
+                // When the family is renamed, its stored image under the old name is deleted after
+                // the copy, unless the source path is the destination, compared ignoring case. An
+                // image picked from elsewhere is only copied.
                 if(g.Nom !=textBox2Familia.Text && desti.ToUpper() !=textBox3Familia.Text.ToUpper())
-                    if(textBox3Familia.Text!="")File.Delete(textBox3Familia.Text);
+                    if(textBox3Familia.Text==aplicacio.rutaImatges+g.Nom?.ToUpper()+".jpg")File.Delete(textBox3Familia.Text);
                 // The name is assigned after the comparison above, which needs the old value.
                 g.Nom = textBox2Familia.Text;
                 g.Enviar_a = comboBox3.Text;
@@ -360,8 +359,8 @@ namespace PFC
         {
             dataGridView1.Visible = true;
             textBox1Familia.Visible = true;
-            toolStripButton2Familia.Enabled = true;
-            toolStripButton3Familia.Enabled = true;
+            toolStripButton2Familia.Enabled = dataGridView1.Rows.Count > 0;
+            toolStripButton3Familia.Enabled = dataGridView1.Rows.Count > 0;
         }
 
         private void button9_Click(object sender, EventArgs e)
@@ -489,8 +488,8 @@ namespace PFC
         {
             dataGridView2.Visible = true;
             textBox1Producte.Visible = true;
-            toolStripButton2Producte.Enabled = true;
-            toolStripButton3Producte.Enabled = true;
+            toolStripButton2Producte.Enabled = dataGridView2.Rows.Count > 0;
+            toolStripButton3Producte.Enabled = dataGridView2.Rows.Count > 0;
         }
 
         /// <summary>
@@ -522,7 +521,7 @@ namespace PFC
                 string desti = aplicacio.rutaImatges + textBox2Producte.Text.ToUpper() + ".jpg";
                 aplicacio.guardaImatge(textBox4Producte.Text, desti);
                 if (p.Nom != textBox2Producte.Text && desti.ToUpper() != textBox4Producte.Text.ToUpper())
-                    if (textBox4Producte.Text != "") File.Delete(textBox4Producte.Text);
+                    if (textBox4Producte.Text == aplicacio.rutaImatges + p.Nom?.ToUpper() + ".jpg") File.Delete(textBox4Producte.Text);
                 p.Nom = textBox2Producte.Text;
                 // Convert.ToDecimal uses the current culture. Dots are turned into commas so
                 // "3.50" becomes "3,50" and reads as 3.50 where the comma is the decimal
@@ -645,7 +644,7 @@ namespace PFC
             toolStripButton2Personal.Enabled = false;
             toolStripButton3Personal.Enabled = false;
             textBox2Personal.Focus();
-            label14.Text = "Nou producte";
+            label4.Text = "Nou personal";
             label16.Visible = false;
             textBox1Personal.Visible = false;
             textBox2Personal.Clear();
@@ -656,8 +655,8 @@ namespace PFC
         {
             dataGridView3.Visible = true;
             textBox1Personal.Visible = true;
-            toolStripButton2Personal.Enabled = true;
-            toolStripButton3Personal.Enabled = true;
+            toolStripButton2Personal.Enabled = dataGridView3.Rows.Count > 0;
+            toolStripButton3Personal.Enabled = dataGridView3.Rows.Count > 0;
         }
 
         /// <summary>
@@ -831,8 +830,8 @@ namespace PFC
         {
             dataGridView4.Visible = true;
             textBox1Taula.Visible = true;
-            toolStripButton2Taula.Enabled = true;
-            toolStripButton3Taula.Enabled = true;
+            toolStripButton2Taula.Enabled = dataGridView4.Rows.Count > 0;
+            toolStripButton3Taula.Enabled = dataGridView4.Rows.Count > 0;
         }
         #endregion
         #region NOTES

@@ -35,6 +35,9 @@ namespace PFC
 
         public string nomPostre = "";
 
+        // Les imatges carregades, que s'alliberen quan es destrueix el diàleg.
+        ArrayList imatges = new ArrayList();
+
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -77,6 +80,7 @@ namespace PFC
                     }
 
                     imageList1.Images.Add(img);
+                    imatges.Add(img);
                     listView1.Items.Add(p.Nom.ToUpper(), cont);
 
                     cont += 1;
@@ -131,6 +135,7 @@ namespace PFC
         private void button3_Click(object sender, EventArgs e)
         {
             labelPostre.Text = "";
+            import = (decimal)0.0;
         }
 
         protected override void Dispose(bool disposing)
@@ -138,6 +143,7 @@ namespace PFC
             if (disposing && (components != null))
             {
                 components.Dispose();
+                foreach (Image i in imatges) i.Dispose();
             }
             base.Dispose(disposing);
         }

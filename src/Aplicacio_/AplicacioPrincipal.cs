@@ -163,18 +163,18 @@ namespace PFC.Aplicacio_
         }
 
         /// <summary>
-        /// Existence is inferred only from whether the lookup throws; any exception, including a
-        /// database failure, reads as false.
+        /// Existence is inferred from whether the lookup throws that no line matches; any other
+        /// exception, such as a database failure, is passed on.
         /// </summary>
         public bool existeixLinea(int idComanda, int idProducte, String nota, String preferencia)
         {
-            // The line found is discarded; only the absence of an exception matters.
+            // The line found is discarded; only whether it is found matters.
             bool existeix = true;
             try
             {
                 LineaComanda l = gp.getLineaComanda(idComanda, idProducte, nota, preferencia);
             }
-            catch (Exception e)
+            catch (System.Collections.Generic.KeyNotFoundException e)
             {
                 existeix = false;
             }
@@ -182,8 +182,8 @@ namespace PFC.Aplicacio_
         }
 
         /// <summary>
-        /// Same pattern as existeixLinea: true unless getComandaActual throws for the table,
-        /// whatever the cause.
+        /// Same pattern as existeixLinea: true unless getComandaActual throws that the table has
+        /// no current order.
         /// </summary>
         public bool existeixComanda(Taula t)
         {
@@ -192,7 +192,7 @@ namespace PFC.Aplicacio_
             {
                 Comanda c = gp.getComandaActual(t);
             }
-            catch (Exception e)
+            catch (System.Collections.Generic.KeyNotFoundException e)
             {
                 existeix = false;
             }

@@ -96,7 +96,7 @@ namespace PFC.Controller
                 throw new Exception("ControlLineaComanda.cs:No s'ha pogut carregar la línia de comanda: " + he.Message);
             }
             if (l.Count==0)
-                throw new Exception("ControlLineaComanda.cs:No existeix la línia de comanda");
+                throw new System.Collections.Generic.KeyNotFoundException("ControlLineaComanda.cs:No existeix la línia de comanda");
             return (LineaComanda)l[0];
         }
 

@@ -56,12 +56,13 @@ namespace PFC.Controller
 				h = Controlador.session.CreateQuery("from PFC.NotesAdicionals as n where n.Descripcio = :descripcio")
 					.SetString("descripcio", s)
 					.List();
-				// If several notes share the description, the last one returned is kept.
+				// If several notes share the description, the last one returned is kept; with no
+				// match g stays null.
 				foreach (NotesAdicionals no in h)
 				{	
 					g = no;
 				}
-				Controlador.session.Refresh (g);
+				if (g != null) Controlador.session.Refresh (g);
 			}
 			catch (HibernateException e)
 			{

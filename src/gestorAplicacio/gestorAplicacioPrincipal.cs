@@ -16,7 +16,7 @@ namespace PFC.gestorAplicacio
         {
             Comanda c = ControlComanda.getInstance().loadComandaActual(t);
             if (c == null)
-                throw new Exception("gestorAplicacioPrincipal.cs:La taula " + t.Id + " no té cap comanda actual");
+                throw new System.Collections.Generic.KeyNotFoundException("gestorAplicacioPrincipal.cs:La taula " + t.Id + " no té cap comanda actual");
             return c;
         }
 

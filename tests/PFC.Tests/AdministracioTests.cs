@@ -55,9 +55,11 @@ namespace PFC.Tests
             clicaItem(adm, "toolStripButton1Familia");
             string nom = "Fam" + sufix;
             escriu(adm, "textBox2Familia", nom);
-            escriu(adm, "textBox3Familia", imatgeTriada());
+            string origen = imatgeTriada();
+            escriu(adm, "textBox3Familia", origen);
             tria(adm, "comboBox3", "Cuina");
             clica(adm, "button1");
+            Assert.True(File.Exists(origen));
 
             GrupProducte g = ap.obtenirGrupProducte(nom);
             Assert.Equal("Cuina", g.Enviar_a);
@@ -85,9 +87,11 @@ namespace PFC.Tests
             escriu(adm, "textBox2Producte", nom);
             escriu(adm, "textBox3Producte", "3.50");
             tria(adm, "comboBox1", g.Nom);
-            escriu(adm, "textBox4Producte", imatgeTriada());
+            string origen = imatgeTriada();
+            escriu(adm, "textBox4Producte", origen);
             clica(adm, "button5");
 
+            Assert.True(File.Exists(origen));
             Producte p = ap.obtenirProducte(nom);
             Assert.Equal(3.50m, p.Preu);
             Assert.Equal(g.Id, p.Grup.Id);
@@ -191,6 +195,9 @@ namespace PFC.Tests
             AplicacioPrincipal principal = new AplicacioPrincipal();
             Taula t = new Taula { Nom = "T" + sufix };
             ap.guardarTaula(t);
+            // Un restaurant en marxa ja passa de la comanda 32767.
+            using (NHibernate.ISession s = new NHibernate.Cfg.Configuration().Configure().BuildSessionFactory().OpenSession())
+                s.CreateSQLQuery("ALTER TABLE Comanda AUTO_INCREMENT = 40000").ExecuteUpdate();
             Comanda c = new Comanda { Taula = t };
             principal.guardarComanda(c);
             c.Estat = "No cobrada";

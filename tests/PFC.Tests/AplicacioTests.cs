@@ -108,6 +108,7 @@ namespace PFC.Tests
             NotesAdicionals n = new NotesAdicionals { Descripcio = "BEN CUIT " + sufix, Grup = g };
             adm.guardarNota(n);
             Assert.Equal(g.Id, adm.obtenirNota(n.Descripcio).Grup.Id);
+            Assert.Null(adm.obtenirNota("NO EXISTEIX " + sufix));
             Assert.True(conte(adm.obtenirNotes(), n.Id));
             adm.eliminarNota(n);
             Assert.False(conte(adm.obtenirNotes(), n.Id));
@@ -231,9 +232,9 @@ namespace PFC.Tests
             Taula t = new Taula { Nom = "T" + sufix };
             adm.guardarTaula(t);
             Assert.False(ap.existeixComanda(t));
-            Assert.Throws<Exception>(() => ap.obtenirComandaActual(t));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => ap.obtenirComandaActual(t));
             Assert.False(ap.existeixLinea(0, 0, "", ""));
-            Assert.Throws<Exception>(() => ap.obtenirLineaComanda(0, 0, "", ""));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => ap.obtenirLineaComanda(0, 0, "", ""));
             Assert.Throws<Exception>(() => adm.obtenirProducte(int.MaxValue));
         }
     }

@@ -134,12 +134,16 @@ namespace PFC.Tests
             respon<postres>(p =>
             {
                 ListView lv = control<ListView>(p, "listView1");
-                foreach (Producte x in new[] { gelat, nata })
+                void activa(Producte x)
                 {
                     lv.SelectedItems.Clear();
                     lv.Items.Cast<ListViewItem>().Single(i => i.Text == x.Nom.ToUpper()).Selected = true;
                     llanca(lv, "OnItemActivate", EventArgs.Empty);
                 }
+                activa(nata);
+                clica(p, "button3");
+                activa(gelat);
+                activa(nata);
                 clica(p, "button1");
             });
             clica(f, "buttonPostres");
