@@ -29,25 +29,6 @@ namespace PFC.Controller
         }
 
 		/// <summary>
-    	/// Carrega una línia de comanda.
-    	/// </summary>
-        public LineaComanda loadLineaComanda(int id)
-        {
-        	LineaComanda c=null;
-
-            try
-            {
-            	c=(LineaComanda)session.Load(typeof(LineaComanda),id);
-            	session.Refresh(c);
-            }
-            catch (HibernateException he)
-            {
-                throw new Exception("ControlLineaComanda.cs:No s'ha pogut carregar la línia de comanda "+id+": " + he.Message);
-            }
-            return c;
-        }
-
-		/// <summary>
     	/// Carrega les línies d'una comanda.
     	/// </summary>
         public System.Collections.IList loadLineasComanda(Comanda c)

@@ -29,25 +29,6 @@ namespace PFC.Controller
         }
 
 		/// <summary>
-    	/// Carrega un pagament.
-    	/// </summary>
-        public Pagament loadPagament(int id)
-        {
-        	Pagament c=null;
-
-            try
-            {
-            	c=(Pagament)session.Load(typeof(Pagament),id);
-            	session.Refresh(c);
-            }
-            catch (HibernateException he)
-            {
-                throw new Exception("ControlPagament.cs:No s'ha pogut carregar el pagament "+id+": " + he.Message);
-            }
-            return c;
-        }
-
-		/// <summary>
     	/// Carrega els pagaments d'un tipus (-1 qualsevol) entre dues dates (null sense límit).
     	/// </summary>
         public System.Collections.IList loadPagaments(int tipus, DateTime? inici, DateTime? final)
