@@ -93,18 +93,18 @@ namespace PFC.Controller
     	/// </summary>        
         public System.Collections.IList loadCobrosPendents()
         {
-        	System.Collections.IList lOfertas=null;
+        	System.Collections.IList lc=null;
         	
             try
             {
-            	lOfertas = session.Find("from PFC.Comanda as c where c.Estat like 'No cobrada'");
+            	lc = session.Find("from PFC.Comanda as c where c.Estat like 'No cobrada'");
             }
             catch (HibernateException he)
             {
                 throw new Exception("ControlComanda.cs:No s'han pogut carregar les comandes " + he.Message);
             }
 
-            return lOfertas;
+            return lc;
         }
         
 		/// <summary>
