@@ -31,7 +31,7 @@ namespace PFC
         //GrupProducte per cada postre que volem element (productes)
         GrupProducte g = new GrupProducte();
 
-        public decimal import = (decimal)0.0;
+        public decimal import = 0;
 
         public string nomPostre = "";
 
@@ -108,7 +108,7 @@ namespace PFC
 
         private void button2_Click(object sender, EventArgs e)
         {
-            import = (decimal)0.0;
+            import = 0;
             Close();
         }
 
@@ -135,7 +135,7 @@ namespace PFC
         private void button3_Click(object sender, EventArgs e)
         {
             labelPostre.Text = "";
-            import = (decimal)0.0;
+            import = 0;
         }
 
         protected override void Dispose(bool disposing)
