@@ -240,7 +240,7 @@ namespace PFC
             textBox1Familia.Visible = true;
             textBox2Familia.Focus();
             DataGridViewRow row = dataGridView1.CurrentRow;
-            textBox1Familia.Text = Convert.ToString((int)row.Cells["column1"].Value);
+            textBox1Familia.Text = Convert.ToString(row.Cells["column1"].Value);
             textBox2Familia.Text = (string)row.Cells["column2"].Value;
             label1.Visible = true;
             label3.Text = "Modificació de Familia producte";
@@ -420,10 +420,9 @@ namespace PFC
             textBox2Producte.Focus();
             textBox4Producte.Clear();
             DataGridViewRow row = dataGridView2.CurrentRow;
-            textBox1Producte.Text = Convert.ToString((int)row.Cells["Column21"].Value);
+            textBox1Producte.Text = Convert.ToString(row.Cells["Column21"].Value);
             textBox2Producte.Text = (string)row.Cells["Column22"].Value;
-            // The cast needs the price cell to hold a boxed decimal, as loaded from p.Preu.
-            textBox3Producte.Text = Convert.ToString((decimal)row.Cells["Column23"].Value);
+            textBox3Producte.Text = Convert.ToString(row.Cells["Column23"].Value);
             label9.Visible = true;
             textBox1Producte.Visible = true;
             label7.Text = "Modificació de producte";
@@ -603,7 +602,7 @@ namespace PFC
             DataGridViewRow row = dataGridView3.CurrentRow;
             // The columns hold the id, first name, surnames and password, in the order the loader
             // wrote them.
-            textBox1Personal.Text = Convert.ToString((int)row.Cells["Column31"].Value);
+            textBox1Personal.Text = Convert.ToString(row.Cells["Column31"].Value);
             textBox2Personal.Text = (string)row.Cells["Column32"].Value;
             textBox3Personal.Text = (string)row.Cells["Column33"].Value;
             textBox4Personal.Text = (string)row.Cells["Column34"].Value;
@@ -752,7 +751,7 @@ namespace PFC
             textBox1Taula.Visible = true;
             textBox2Taula.Focus();
             DataGridViewRow row = dataGridView4.CurrentRow;
-            textBox1Taula.Text = Convert.ToString((int)row.Cells["Column41"].Value);
+            textBox1Taula.Text = Convert.ToString(row.Cells["Column41"].Value);
             textBox2Taula.Text = (string)row.Cells["column42"].Value;
             label22.Visible = true;
             label20.Text = "Modificació de Taula";
