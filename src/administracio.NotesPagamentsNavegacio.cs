@@ -146,8 +146,7 @@ namespace PFC
         {
             // Copies the selected group name into the editable text, which is what button13_Click
             // reads.
-            string comboText = (string)comboBox2.SelectedItem;
-            comboBox2.Text = comboText;
+            comboBox2.Text = (string)comboBox2.SelectedItem;
         }
 
         /// <summary>
@@ -162,8 +161,7 @@ namespace PFC
 
         private void toolStripButton3FormesPagament_Click_1(object sender, System.EventArgs e)
         {
-            DialogResult msg;
-            msg = MessageBox.Show("Estas segur que vols eliminar la forma de pagament?",
+            DialogResult msg = MessageBox.Show("Estas segur que vols eliminar la forma de pagament?",
                     "Confirmació",
                     MessageBoxButtons.OKCancel,
                     MessageBoxIcon.Question,

@@ -375,8 +375,7 @@ namespace PFC
         /// </summary>
         private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s = (string)comboBox3.SelectedItem;
-            comboBox3.Text = s;
+            comboBox3.Text = (string)comboBox3.SelectedItem;
         }
         #endregion
         #endregion
@@ -551,8 +550,7 @@ namespace PFC
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s = (string)comboBox1.SelectedItem;
-            comboBox1.Text = s;
+            comboBox1.Text = (string)comboBox1.SelectedItem;
         }
 
         private void button8_Click(object sender, EventArgs e)

@@ -172,9 +172,9 @@ namespace PFC.Aplicacio_
             bool existeix = true;
             try
             {
-                LineaComanda l = gp.getLineaComanda(idComanda, idProducte, nota, preferencia);
+                gp.getLineaComanda(idComanda, idProducte, nota, preferencia);
             }
-            catch (System.Collections.Generic.KeyNotFoundException e)
+            catch (System.Collections.Generic.KeyNotFoundException)
             {
                 existeix = false;
             }
@@ -190,9 +190,9 @@ namespace PFC.Aplicacio_
             bool existeix = true;
             try
             {
-                Comanda c = gp.getComandaActual(t);
+                gp.getComandaActual(t);
             }
-            catch (System.Collections.Generic.KeyNotFoundException e)
+            catch (System.Collections.Generic.KeyNotFoundException)
             {
                 existeix = false;
             }
